@@ -13,31 +13,37 @@ namespace pbmethod
         /// Members are declared out of field-number order; only the ProtoMember numbers fix the
         /// wire layout, with mode as field 1.
         /// </summary>
-        private readonly List<int> _aService = new List<int>();
+        private List<int> _aService = new List<int>();
 
         [ProtoMember(2, Name = @"aService", DataFormat = DataFormat.TwosComplement)]
         public List<int> aService
         {
             get { return _aService; }
+            set { _aService = value; }
         }
 
         /// <summary>
         /// Longs here are written as plain varints, so negative values take ten bytes.
         /// </summary>
-        private readonly List<long> _random = new List<long>();
+        private List<long> _random = new List<long>();
 
         [ProtoMember(3, Name = @"random", DataFormat = DataFormat.TwosComplement)]
         public List<long> random
         {
             get { return _random; }
+            set { _random = value; }
         }
 
-        private readonly List<TeamBattleProto> _aTeam = new List<TeamBattleProto>();
+        /// <summary>
+        /// Each team is a length-delimited sub-message, one per element, in list order.
+        /// </summary>
+        private List<TeamBattleProto> _aTeam = new List<TeamBattleProto>();
 
         [ProtoMember(4, Name = @"aTeam", DataFormat = DataFormat.Default)]
         public List<TeamBattleProto> aTeam
         {
             get { return _aTeam; }
+            set { _aTeam = value; }
         }
 
         private int _mode = default(int);

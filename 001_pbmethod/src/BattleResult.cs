@@ -10,47 +10,53 @@ namespace pbmethod
     public partial class BattleResult : IExtensible
     {
         /// <summary>
-        /// Repeated fields are kept in read-only lists that the deserializer appends to. An absent
-        /// field leaves the list empty, never null.
+        /// Repeated fields are kept in lists that the deserializer appends to. An absent field
+        /// leaves the list empty. Paired team1/team2 lists are separate repeated fields; the
+        /// serializer does not check that their lengths match.
         /// </summary>
-        private readonly List<int> _team1 = new List<int>();
+        private List<int> _team1 = new List<int>();
 
         [ProtoMember(1, Name = @"team1", DataFormat = DataFormat.TwosComplement)]
         public List<int> team1
         {
             get { return _team1; }
+            set { _team1 = value; }
         }
 
-        private readonly List<int> _team2 = new List<int>();
+        private List<int> _team2 = new List<int>();
 
         [ProtoMember(2, Name = @"team2", DataFormat = DataFormat.TwosComplement)]
         public List<int> team2
         {
             get { return _team2; }
+            set { _team2 = value; }
         }
 
-        private readonly List<int> _team1Point = new List<int>();
+        private List<int> _team1Point = new List<int>();
 
         [ProtoMember(3, Name = @"team1Point", DataFormat = DataFormat.TwosComplement)]
         public List<int> team1Point
         {
             get { return _team1Point; }
+            set { _team1Point = value; }
         }
 
-        private readonly List<int> _team2Point = new List<int>();
+        private List<int> _team2Point = new List<int>();
 
         [ProtoMember(4, Name = @"team2Point", DataFormat = DataFormat.TwosComplement)]
         public List<int> team2Point
         {
             get { return _team2Point; }
+            set { _team2Point = value; }
         }
 
-        private readonly List<Attack> _attack = new List<Attack>();
+        private List<Attack> _attack = new List<Attack>();
 
         [ProtoMember(5, Name = @"attack", DataFormat = DataFormat.Default)]
         public List<Attack> attack
         {
             get { return _attack; }
+            set { _attack = value; }
         }
 
         private int _star;
@@ -108,20 +114,22 @@ namespace pbmethod
             get { return _heroSppTeam2; }
             set { _heroSppTeam2 = value; }
         }
-        private readonly List<int> _team1Value = new List<int>();
+        private List<int> _team1Value = new List<int>();
 
         [ProtoMember(11, Name = @"team1Value", DataFormat = DataFormat.TwosComplement)]
         public List<int> team1Value
         {
             get { return _team1Value; }
+            set { _team1Value = value; }
         }
 
-        private readonly List<int> _team2Value = new List<int>();
+        private List<int> _team2Value = new List<int>();
 
         [ProtoMember(12, Name = @"team2Value", DataFormat = DataFormat.TwosComplement)]
         public List<int> team2Value
         {
             get { return _team2Value; }
+            set { _team2Value = value; }
         }
         private int _attackerId = default(int);
 
@@ -132,20 +140,22 @@ namespace pbmethod
             get { return _attackerId; }
             set { _attackerId = value; }
         }
-        private readonly List<int> _team1Ghost = new List<int>();
+        private List<int> _team1Ghost = new List<int>();
 
         [ProtoMember(14, Name = @"team1Ghost", DataFormat = DataFormat.TwosComplement)]
         public List<int> team1Ghost
         {
             get { return _team1Ghost; }
+            set { _team1Ghost = value; }
         }
 
-        private readonly List<int> _team2Ghost = new List<int>();
+        private List<int> _team2Ghost = new List<int>();
 
         [ProtoMember(15, Name = @"team2Ghost", DataFormat = DataFormat.TwosComplement)]
         public List<int> team2Ghost
         {
             get { return _team2Ghost; }
+            set { _team2Ghost = value; }
         }
         /// <summary>
         /// Declared as long and not int, so a wire value above int range still fits; changing the
@@ -164,28 +174,31 @@ namespace pbmethod
         /// Nested messages are written length-prefixed, so an empty HeroAttack still appears once
         /// per list entry.
         /// </summary>
-        private readonly List<HeroAttack> _heroAttack = new List<HeroAttack>();
+        private List<HeroAttack> _heroAttack = new List<HeroAttack>();
 
         [ProtoMember(17, Name = @"heroAttack", DataFormat = DataFormat.Default)]
         public List<HeroAttack> heroAttack
         {
             get { return _heroAttack; }
+            set { _heroAttack = value; }
         }
 
-        private readonly List<int> _team1MaxHp = new List<int>();
+        private List<int> _team1MaxHp = new List<int>();
 
         [ProtoMember(18, Name = @"team1MaxHp", DataFormat = DataFormat.TwosComplement)]
         public List<int> team1MaxHp
         {
             get { return _team1MaxHp; }
+            set { _team1MaxHp = value; }
         }
 
-        private readonly List<int> _team2MaxHp = new List<int>();
+        private List<int> _team2MaxHp = new List<int>();
 
         [ProtoMember(19, Name = @"team2MaxHp", DataFormat = DataFormat.TwosComplement)]
         public List<int> team2MaxHp
         {
             get { return _team2MaxHp; }
+            set { _team2MaxHp = value; }
         }
 
         private IExtension extensionObject;
