@@ -30,7 +30,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel
             // The header for field 1 with wire type Varint is the single byte (1 << 3) | 0 = 8. A
             // negative int32 is sign-extended to 64 bits, so it takes 10 bytes after the header,
             // not 5.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(actionId, writer);
         }
         byte[] data = obj.data;
@@ -131,13 +131,13 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel
         int id = obj.id;
         if ((id != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         int oppId = obj.oppId;
         if ((oppId != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(oppId, writer);
         }
         string oppName = obj.oppName;
@@ -178,38 +178,38 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<int> list = hero;
             foreach (int heroId in list)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
             }
         }
         int trophy = obj.trophy;
         if ((trophy != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(trophy, writer);
         }
         int silver = obj.silver;
         if ((silver != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(silver, writer);
         }
         int hornor = obj.hornor;
         if ((hornor != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(hornor, writer);
         }
         int revenge = obj.revenge;
         if ((revenge != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(revenge, writer);
         }
         int type = obj.type;
         if ((type != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         }
         long time = obj.time;
@@ -218,38 +218,38 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel
             // time is a long and is written with WriteInt64. A value above int.MaxValue would not
             // fit the int32 read path, so the reader must use ReadInt64 as well; both sides have
             // to change together.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(time, writer);
         }
         bool replay = obj.replay;
         if ((replay != default(bool)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
             // A bool goes out as varint 1, and only when it is true.
             ProtoBuf.ProtoWriter.WriteBoolean(replay, writer);
         }
         int aevent = obj.aevent;
         if ((aevent != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(aevent, writer);
         }
         bool isWin = obj.isWin;
         if ((isWin != default(bool)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(isWin, writer);
         }
         int wanted = obj.wanted;
         if ((wanted != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(wanted, writer);
         }
         int wantedgold = obj.wantedgold;
         if ((wantedgold != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(wantedgold, writer);
         }
         // Extension data from an earlier Read goes after field 16. Unknown fields therefore come
@@ -366,7 +366,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel
                                     // HasSubValue stops at that limit, and EndSubItem checks that
                                     // the whole length was consumed.
                                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                    while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader) == true))
+                                    while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader) == true))
                                     {
                                         heroes.Add(reader.ReadInt32());
                                     }
@@ -570,43 +570,43 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel
         int pos = obj.pos;
         if ((pos != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(pos, writer);
         }
         int atkType = obj.atkType;
         if ((atkType != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(atkType, writer);
         }
         int effectType = obj.effectType;
         if ((effectType != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(effectType, writer);
         }
         int hp = obj.hp;
         if ((hp != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(hp, writer);
         }
         int effectHp = obj.effectHp;
         if ((effectHp != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(effectHp, writer);
         }
         int anger = obj.anger;
         if ((anger != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(anger, writer);
         }
         int changePos = obj.changePos;
         if ((changePos != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(changePos, writer);
         }
         System.Collections.Generic.List<int> newEffect = obj.newEffect;
@@ -620,7 +620,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel
             // varints: for example, [1, 2, 3] takes 6 bytes.
             foreach (int effect in list)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(effect, writer);
             }
         }
@@ -755,7 +755,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel
                                             else
                                             {
                                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                                while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader) == true))
+                                                while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader) == true))
                                                 {
                                                     effects.Add(reader.ReadInt32());
                                                 }
@@ -802,25 +802,25 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel
         int team = obj.team;
         if ((team != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(team, writer);
         }
         int pos = obj.pos;
         if ((pos != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(pos, writer);
         }
         int actionId = obj.actionId;
         if ((actionId != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(actionId, writer);
         }
         int anger = obj.anger;
         if ((anger != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(anger, writer);
         }
         System.Collections.Generic.List<int> removeEffect = obj.removeEffect;
@@ -832,7 +832,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<int> list = removeEffect;
             foreach (int effect in list)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(effect, writer);
             }
         }
@@ -845,7 +845,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<int> list = beEffect;
             foreach (int effect in list)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(effect, writer);
             }
         }
@@ -941,7 +941,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel
                                 else
                                 {
                                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                    while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader) == true))
+                                    while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader) == true))
                                     {
                                         effects.Add(reader.ReadInt32());
                                     }
@@ -975,7 +975,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel
                                     else
                                     {
                                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                                        while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader) == true))
+                                        while ((ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader) == true))
                                         {
                                             effects.Add(reader.ReadInt32());
                                         }
@@ -1168,13 +1168,13 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel
         int level = obj.level;
         if ((level != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         }
         int trophy = obj.trophy;
         if ((trophy != default(int)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(trophy, writer);
         }
         System.Collections.Generic.List<int> aHero = obj.aHero;
@@ -1189,7 +1189,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel
             // 0 = 32.
             foreach (int heroId in list)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
             }
         }
@@ -1204,7 +1204,7 @@ public sealed partial class PbMethodSerializer : ProtoBuf.Meta.TypeModel
             // depends on that order to rebuild the list.
             foreach (int amount in list)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(amount, writer);
             }
         }
