@@ -52,11 +52,12 @@ public class SerializerTests
     {
         RuntimeTypeModel attributes = RuntimeTypeModel.Create();
         RuntimeTypeModel packed = RuntimeTypeModel.Create();
-        foreach (Type type in Samples.All().Select(m => m.GetType()).Distinct())
+        var messages = Samples.All().ToList();
+        foreach (Type type in messages.Select(m => m.GetType()).Distinct())
             foreach (ValueMember member in packed[type].GetFields().Where(f => f.ItemType != null && f.ItemType.IsPrimitive))
                 member.IsPacked = true;
 
-        foreach (object message in Samples.All())
+        foreach (object message in messages)
         {
             byte[] bytes = Samples.Encode(Model, message);
             Type type = message.GetType();
