@@ -34,6 +34,17 @@ public class MessageTests
         Assert.Equal(-(622 * 100 + 4), result.heroAttack[1].myTeam[1].hp);
         Assert.Equal("w621", result.heroAttack[1].callHero[0].aValue.aString[1]);
         Assert.Equal(1301, ((BattleData)back[11]).ahero[1].heroId);
+
+        // Lists that a caller set to null are made anew when a message is read into the instance.
+        foreach (object sample in new[] { back[0], back[5], back[10] })
+        {
+            object target = System.Activator.CreateInstance(sample.GetType());
+            foreach (var list in sample.GetType().GetProperties().Where(p => p.CanWrite && p.PropertyType.IsGenericType))
+                list.SetValue(target, null);
+            byte[] bytes = Samples.Encode(Model, sample);
+            Model.Deserialize(new System.IO.MemoryStream(bytes), target, sample.GetType());
+            Assert.Equal(bytes, Samples.Encode(Model, target));
+        }
     }
 
     [Fact]

@@ -44,7 +44,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                     {
                         // Appends to the existing list, so reading into a non-empty instance
                         // merges rather than replaces, as protobuf repeated fields do.
-                        List<int> list = value.aHero ?? new List<int>();
+                        List<int> list = value.aHero ?? (value.aHero = new List<int>());
                         // Non-string wire type means unpacked: one varint per field header, so
                         // keep reading while the next header has the same field number.
                         if (reader.WireType != WireType.String)
@@ -70,7 +70,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                     }
                 case 5:
                     {
-                        List<int> list = value.resource ?? new List<int>();
+                        List<int> list = value.resource ?? (value.resource = new List<int>());
                         if (reader.WireType != WireType.String)
                         {
                             int fieldNumber = reader.FieldNumber;
@@ -202,7 +202,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                     break;
                 case 2:
                     {
-                        List<int> list = value.aService ?? new List<int>();
+                        List<int> list = value.aService ?? (value.aService = new List<int>());
                         if (reader.WireType != WireType.String)
                         {
                             int fieldNumber = reader.FieldNumber;
@@ -224,7 +224,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                     }
                 case 3:
                     {
-                        List<long> list = value.random ?? new List<long>();
+                        List<long> list = value.random ?? (value.random = new List<long>());
                         if (reader.WireType != WireType.String)
                         {
                             int fieldNumber = reader.FieldNumber;
@@ -248,7 +248,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                     {
                         // Unlike the scalar lists, teams are only read unpacked, since messages
                         // cannot be packed.
-                        List<TeamBattleProto> list = value.aTeam ?? new List<TeamBattleProto>();
+                        List<TeamBattleProto> list = value.aTeam ?? (value.aTeam = new List<TeamBattleProto>());
                         int fieldNumber = reader.FieldNumber;
                         do
                         {

@@ -30,7 +30,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                         obj = new BattleResult();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    team1 = obj.team1 ?? new List<int>();
+                    team1 = obj.team1 ?? (obj.team1 = new List<int>());
                     // Repeated ints may arrive packed, as one length-delimited block of varints,
                     // or unpacked, as one tagged varint per item. Both forms are accepted. For
                     // [1,2,3] in field 1, packed is 0A 03 01 02 03 and unpacked is 08 01 08 02 08
@@ -67,7 +67,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                         obj = new BattleResult();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    team2 = obj.team2 ?? new List<int>();
+                    team2 = obj.team2 ?? (obj.team2 = new List<int>());
                     if (source.WireType != WireType.String)
                     {
                         key2 = source.FieldNumber;
@@ -94,7 +94,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                         obj = new BattleResult();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    team1Point = obj.team1Point ?? new List<int>();
+                    team1Point = obj.team1Point ?? (obj.team1Point = new List<int>());
                     if (source.WireType != WireType.String)
                     {
                         key3 = source.FieldNumber;
@@ -121,7 +121,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                         obj = new BattleResult();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    team2Point = obj.team2Point ?? new List<int>();
+                    team2Point = obj.team2Point ?? (obj.team2Point = new List<int>());
                     if (source.WireType != WireType.String)
                     {
                         key4 = source.FieldNumber;
@@ -148,7 +148,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                         obj = new BattleResult();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    attack = obj.attack ?? new List<Attack>();
+                    attack = obj.attack ?? (obj.attack = new List<Attack>());
                     // Each attack is a length-delimited nested message. Passing a null instance
                     // makes the nested Read create a new Attack for every entry.
                     key5 = source.FieldNumber;
@@ -214,7 +214,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                         obj = new BattleResult();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    team1Value = obj.team1Value ?? new List<int>();
+                    team1Value = obj.team1Value ?? (obj.team1Value = new List<int>());
                     if (source.WireType != WireType.String)
                     {
                         key11 = source.FieldNumber;
@@ -241,7 +241,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                         obj = new BattleResult();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    team2Value = obj.team2Value ?? new List<int>();
+                    team2Value = obj.team2Value ?? (obj.team2Value = new List<int>());
                     if (source.WireType != WireType.String)
                     {
                         key12 = source.FieldNumber;
@@ -276,7 +276,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                         obj = new BattleResult();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    team1Ghost = obj.team1Ghost ?? new List<int>();
+                    team1Ghost = obj.team1Ghost ?? (obj.team1Ghost = new List<int>());
                     if (source.WireType != WireType.String)
                     {
                         key14 = source.FieldNumber;
@@ -303,7 +303,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                         obj = new BattleResult();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    team2Ghost = obj.team2Ghost ?? new List<int>();
+                    team2Ghost = obj.team2Ghost ?? (obj.team2Ghost = new List<int>());
                     if (source.WireType != WireType.String)
                     {
                         key15 = source.FieldNumber;
@@ -340,7 +340,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                         obj = new BattleResult();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    heroAttack = obj.heroAttack ?? new List<HeroAttack>();
+                    heroAttack = obj.heroAttack ?? (obj.heroAttack = new List<HeroAttack>());
                     key17 = source.FieldNumber;
                     do
                     {
@@ -359,7 +359,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                         obj = new BattleResult();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    team1MaxHp = obj.team1MaxHp ?? new List<int>();
+                    team1MaxHp = obj.team1MaxHp ?? (obj.team1MaxHp = new List<int>());
                     if (source.WireType != WireType.String)
                     {
                         key18 = source.FieldNumber;
@@ -386,7 +386,7 @@ public sealed partial class PbMethodSerializer : TypeModel
                         obj = new BattleResult();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    team2MaxHp = obj.team2MaxHp ?? new List<int>();
+                    team2MaxHp = obj.team2MaxHp ?? (obj.team2MaxHp = new List<int>());
                     if (source.WireType != WireType.String)
                     {
                         key19 = source.FieldNumber;
