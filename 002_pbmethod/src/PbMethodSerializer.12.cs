@@ -177,7 +177,7 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 							global::ProtoBuf.ProtoReader.NoteObject(mail, reader);
 						}
 						string description = reader.ReadString();
-						// A null from ReadString leaves the current title in place.
+						// A null from ReadString leaves the current description in place.
 						if (description != null)
 						{
 							mail.description = description;
