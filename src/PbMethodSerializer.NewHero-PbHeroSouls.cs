@@ -11,12 +11,12 @@ public sealed partial class PbMethodSerializer : TypeModel
 	/// </summary>
 	private static NewHero Read(NewHero value, ProtoReader reader)
 	{
-		int num;
+		int field;
 		// ReadFieldHeader returns zero at the end of the current message or sub-item, which ends
 		// the loop.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -28,8 +28,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item0, reader);
 					value = item0;
 				}
-				int num3 = reader.ReadInt32();
-				value.team = num3;
+				int team = reader.ReadInt32();
+				value.team = team;
 				continue;
 			}
 			case 2:
@@ -40,8 +40,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item, reader);
 					value = item;
 				}
-				int num2 = reader.ReadInt32();
-				value.pos = num2;
+				int pos = reader.ReadInt32();
+				value.pos = pos;
 				continue;
 			}
 			case 3:
@@ -52,8 +52,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item2, reader);
 					value = item2;
 				}
-				int num4 = reader.ReadInt32();
-				value.id = num4;
+				int id = reader.ReadInt32();
+				value.id = id;
 				continue;
 			}
 			case 4:
@@ -64,8 +64,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item3, reader);
 					value = item3;
 				}
-				int num6 = reader.ReadInt32();
-				value.hp = num6;
+				int hp = reader.ReadInt32();
+				value.hp = hp;
 				continue;
 			}
 			case 5:
@@ -76,8 +76,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item4, reader);
 					value = item4;
 				}
-				int num5 = reader.ReadInt32();
-				value.anger = num5;
+				int anger = reader.ReadInt32();
+				value.anger = anger;
 				continue;
 			}
 			case 6:
@@ -88,8 +88,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item5, reader);
 					value = item5;
 				}
-				bool flag = reader.ReadBoolean();
-				value.isGhost = flag;
+				bool isGhost = reader.ReadBoolean();
+				value.isGhost = isGhost;
 				continue;
 			}
 			case 7:
@@ -103,14 +103,13 @@ public sealed partial class PbMethodSerializer : TypeModel
 				// The existing aValue is passed in, so the nested vector is read into it rather
 				// than started afresh. It is replaced only when the nested read returns a non-null
 				// result.
-				CommonVector obj = value.aValue;
+				CommonVector aValue = value.aValue;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				CommonVector commonVector = Read(obj, reader);
+				CommonVector commonVector = Read(aValue, reader);
 				ProtoReader.EndSubItem(token, reader);
-				CommonVector commonVector2 = commonVector;
-				if (commonVector2 != null)
+				if (commonVector != null)
 				{
-					value.aValue = commonVector2;
+					value.aValue = commonVector;
 				}
 				continue;
 			}
@@ -146,43 +145,42 @@ public sealed partial class PbMethodSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(PbAmulet), value.GetType());
 		}
-		int num = value.id;
-		if (num != 0)
+		int id = value.id;
+		if (id != 0)
 		{
 			// The header packs field number and wire type together. Field 1 as a varint is (1 <<
 			// 3) | 0 = 8, which fits in a single byte.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// A negative int32 is sign-extended to 64 bits, so it takes 10 bytes as a varint.
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(id, writer);
 		}
-		int num2 = value.amuletId;
-		if (num2 != 0)
+		int amuletId = value.amuletId;
+		if (amuletId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(amuletId, writer);
 		}
-		int num3 = value.heroId;
-		if (num3 != 0)
+		int heroId = value.heroId;
+		if (heroId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num3, writer);
+			ProtoWriter.WriteInt32(heroId, writer);
 		}
 		// Each entry gets its own header (unpacked form). A null or empty list writes nothing.
-		List<int> list = value.point;
-		if (list != null)
+		List<int> point = value.point;
+		if (point != null)
 		{
-			List<int> list2 = list;
-			foreach (int item in list2)
+			foreach (int item in point)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(item, writer);
 			}
 		}
-		int num4 = value.level;
-		if (num4 != 0)
+		int level = value.level;
+		if (level != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num4, writer);
+			ProtoWriter.WriteInt32(level, writer);
 		}
 		// Unknown fields kept from an earlier read are written last, after all known fields.
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -194,10 +192,10 @@ public sealed partial class PbMethodSerializer : TypeModel
 	/// </summary>
 	private static PbAmulet Read(PbAmulet value, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -207,8 +205,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item, reader);
 					value = item;
 				}
-				int num3 = reader.ReadInt32();
-				value.id = num3;
+				int id = reader.ReadInt32();
+				value.id = id;
 				continue;
 			}
 			case 2:
@@ -219,8 +217,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item2, reader);
 					value = item2;
 				}
-				int num4 = reader.ReadInt32();
-				value.amuletId = num4;
+				int amuletId = reader.ReadInt32();
+				value.amuletId = amuletId;
 				continue;
 			}
 			case 3:
@@ -231,8 +229,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item3, reader);
 					value = item3;
 				}
-				int num5 = reader.ReadInt32();
-				value.heroId = num5;
+				int heroId = reader.ReadInt32();
+				value.heroId = heroId;
 				continue;
 			}
 			case 4:
@@ -255,24 +253,24 @@ public sealed partial class PbMethodSerializer : TypeModel
 				{
 					// The loop keeps reading while the next header has the same field number, so a
 					// run of consecutive entries is consumed in one pass.
-					int fieldNumber8 = reader.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						int item5 = reader.ReadInt32();
-						list.Add(item5);
+						int item = reader.ReadInt32();
+						list.Add(item);
 					}
-					while (reader.TryReadFieldHeader(fieldNumber8));
+					while (reader.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken token8 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// HasSubValue stays true until the packed block's length is used up.
 					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						int item6 = reader.ReadInt32();
-						list.Add(item6);
+						int item = reader.ReadInt32();
+						list.Add(item);
 					}
-					ProtoReader.EndSubItem(token8, reader);
+					ProtoReader.EndSubItem(token, reader);
 				}
 				continue;
 			}
@@ -284,8 +282,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item7, reader);
 					value = item7;
 				}
-				int num2 = reader.ReadInt32();
-				value.level = num2;
+				int level = reader.ReadInt32();
+				value.level = level;
 				continue;
 			}
 			}
@@ -315,41 +313,41 @@ public sealed partial class PbMethodSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(PbGem), value.GetType());
 		}
-		int num = value.id;
-		if (num != 0)
+		int id = value.id;
+		if (id != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(id, writer);
 		}
-		int num2 = value.gemId;
-		if (num2 != 0)
+		int gemId = value.gemId;
+		if (gemId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(gemId, writer);
 		}
-		int num3 = value.levelRefine;
-		if (num3 != 0)
+		int levelRefine = value.levelRefine;
+		if (levelRefine != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num3, writer);
+			ProtoWriter.WriteInt32(levelRefine, writer);
 		}
 		// pointRefine is 64-bit. A value beyond the int32 range, such as 5,000,000,000, still fits
 		// and encodes as a 5-byte varint (35 bits at 7 per byte).
-		long num4 = value.pointRefine;
-		if (num4 != 0)
+		long pointRefine = value.pointRefine;
+		if (pointRefine != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num4, writer);
+			ProtoWriter.WriteInt64(pointRefine, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static PbGem Read(PbGem value, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -359,8 +357,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item, reader);
 					value = item;
 				}
-				int num2 = reader.ReadInt32();
-				value.id = num2;
+				int id = reader.ReadInt32();
+				value.id = id;
 				continue;
 			}
 			case 2:
@@ -371,8 +369,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item2, reader);
 					value = item2;
 				}
-				int num3 = reader.ReadInt32();
-				value.gemId = num3;
+				int gemId = reader.ReadInt32();
+				value.gemId = gemId;
 				continue;
 			}
 			case 3:
@@ -383,8 +381,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item3, reader);
 					value = item3;
 				}
-				int num4 = reader.ReadInt32();
-				value.levelRefine = num4;
+				int levelRefine = reader.ReadInt32();
+				value.levelRefine = levelRefine;
 				continue;
 			}
 			case 4:
@@ -395,8 +393,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item4, reader);
 					value = item4;
 				}
-				long num5 = reader.ReadInt64();
-				value.pointRefine = num5;
+				long pointRefine = reader.ReadInt64();
+				value.pointRefine = pointRefine;
 				continue;
 			}
 			}
@@ -429,143 +427,137 @@ public sealed partial class PbMethodSerializer : TypeModel
 		}
 		// heroId is written even when zero, unlike every other field, so the id is always present
 		// on the wire. An id of 0 costs two bytes: header 8 followed by value 0.
-		int num = value.heroId;
+		int heroId = value.heroId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		int num2 = value.level;
-		if (num2 != 0)
+		ProtoWriter.WriteInt32(heroId, writer);
+		int level = value.level;
+		if (level != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(level, writer);
 		}
-		long num3 = value.exp;
-		if (num3 != 0)
+		long exp = value.exp;
+		if (exp != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num3, writer);
+			ProtoWriter.WriteInt64(exp, writer);
 		}
-		int num4 = value.star;
-		if (num4 != 0)
+		int star = value.star;
+		if (star != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num4, writer);
+			ProtoWriter.WriteInt32(star, writer);
 		}
-		int num5 = value.plus;
-		if (num5 != 0)
+		int plus = value.plus;
+		if (plus != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num5, writer);
+			ProtoWriter.WriteInt32(plus, writer);
 		}
-		List<int> list = value.itemId;
-		if (list != null)
+		List<int> itemId = value.itemId;
+		if (itemId != null)
 		{
-			List<int> list2 = list;
-			foreach (int item in list2)
+			foreach (int item in itemId)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(item, writer);
 			}
 		}
-		int num6 = value.position;
-		if (num6 != 0)
+		int position = value.position;
+		if (position != 0)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num6, writer);
+			ProtoWriter.WriteInt32(position, writer);
 		}
-		int num7 = value.hp;
-		if (num7 != 0)
+		int hp = value.hp;
+		if (hp != 0)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num7, writer);
+			ProtoWriter.WriteInt32(hp, writer);
 		}
-		int num8 = value.attack;
-		if (num8 != 0)
+		int attack = value.attack;
+		if (attack != 0)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num8, writer);
+			ProtoWriter.WriteInt32(attack, writer);
 		}
-		int num9 = value.defense;
-		if (num9 != 0)
+		int defense = value.defense;
+		if (defense != 0)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num9, writer);
+			ProtoWriter.WriteInt32(defense, writer);
 		}
-		int num10 = value.anger;
-		if (num10 != 0)
+		int anger = value.anger;
+		if (anger != 0)
 		{
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num10, writer);
+			ProtoWriter.WriteInt32(anger, writer);
 		}
-		List<PbKungfu> list3 = value.aKungfu;
-		if (list3 != null)
+		List<PbKungfu> aKungfu = value.aKungfu;
+		if (aKungfu != null)
 		{
-			List<PbKungfu> list4 = list3;
-			foreach (PbKungfu item2 in list4)
+			foreach (PbKungfu kungfu in aKungfu)
 			{
 				// The header for field 12 with wire type String is (12 << 3) | 2 = 98.
 				ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
 				// StartSubItem and EndSubItem must stay paired. The length prefix covers exactly
 				// what Write emits between them.
-				SubItemToken token = ProtoWriter.StartSubItem(item2, writer);
-				Write(item2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(kungfu, writer);
+				Write(kungfu, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		int num11 = value.overStar;
-		if (num11 != 0)
+		int overStar = value.overStar;
+		if (overStar != 0)
 		{
 			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num11, writer);
+			ProtoWriter.WriteInt32(overStar, writer);
 		}
-		int num12 = value.skillPoint;
-		if (num12 != 0)
+		int skillPoint = value.skillPoint;
+		if (skillPoint != 0)
 		{
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num12, writer);
+			ProtoWriter.WriteInt32(skillPoint, writer);
 		}
-		List<int> list5 = value.aAtkSkill;
-		if (list5 != null)
+		List<int> aAtkSkill = value.aAtkSkill;
+		if (aAtkSkill != null)
 		{
-			List<int> list6 = list5;
-			foreach (int item3 in list6)
+			foreach (int item in aAtkSkill)
 			{
 				ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(item3, writer);
+				ProtoWriter.WriteInt32(item, writer);
 			}
 		}
-		List<int> list7 = value.aDefSkill;
-		if (list7 != null)
+		List<int> aDefSkill = value.aDefSkill;
+		if (aDefSkill != null)
 		{
-			List<int> list8 = list7;
-			foreach (int item4 in list8)
+			foreach (int item in aDefSkill)
 			{
 				ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(item4, writer);
+				ProtoWriter.WriteInt32(item, writer);
 			}
 		}
-		List<float> list9 = value.point;
-		if (list9 != null)
+		List<float> point = value.point;
+		if (point != null)
 		{
-			List<float> list10 = list9;
-			foreach (float item5 in list10)
+			foreach (float item in point)
 			{
 				// Each float takes a fixed 4 bytes after its header. Field 17 with wire type
 				// Fixed32 gives (17 << 3) | 5 = 141, which needs two varint bytes, so every entry
 				// costs 6 bytes.
 				ProtoWriter.WriteFieldHeader(17, WireType.Fixed32, writer);
-				ProtoWriter.WriteSingle(item5, writer);
+				ProtoWriter.WriteSingle(item, writer);
 			}
 		}
-		List<PbAmulet> list11 = value.aAmulet;
-		if (list11 != null)
+		List<PbAmulet> aAmulet = value.aAmulet;
+		if (aAmulet != null)
 		{
-			List<PbAmulet> list12 = list11;
-			foreach (PbAmulet item6 in list12)
+			foreach (PbAmulet amulet in aAmulet)
 			{
 				ProtoWriter.WriteFieldHeader(18, WireType.String, writer);
-				SubItemToken token2 = ProtoWriter.StartSubItem(item6, writer);
-				Write(item6, writer);
-				ProtoWriter.EndSubItem(token2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(amulet, writer);
+				Write(amulet, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		string levelSkill = value.levelSkill;
@@ -576,17 +568,17 @@ public sealed partial class PbMethodSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
 			ProtoWriter.WriteString(levelSkill, writer);
 		}
-		int num13 = value.spell;
-		if (num13 != 0)
+		int spell = value.spell;
+		if (spell != 0)
 		{
 			ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num13, writer);
+			ProtoWriter.WriteInt32(spell, writer);
 		}
-		int num14 = value.levelSpell;
-		if (num14 != 0)
+		int levelSpell = value.levelSpell;
+		if (levelSpell != 0)
 		{
 			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num14, writer);
+			ProtoWriter.WriteInt32(levelSpell, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
@@ -597,10 +589,10 @@ public sealed partial class PbMethodSerializer : TypeModel
 	/// </summary>
 	private static PbHero Read(PbHero value, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -610,8 +602,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item, reader);
 					value = item;
 				}
-				int num6 = reader.ReadInt32();
-				value.heroId = num6;
+				int heroId = reader.ReadInt32();
+				value.heroId = heroId;
 				continue;
 			}
 			case 2:
@@ -622,8 +614,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item2, reader);
 					value = item2;
 				}
-				int num7 = reader.ReadInt32();
-				value.level = num7;
+				int level = reader.ReadInt32();
+				value.level = level;
 				continue;
 			}
 			case 3:
@@ -634,8 +626,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item3, reader);
 					value = item3;
 				}
-				long num12 = reader.ReadInt64();
-				value.exp = num12;
+				long exp = reader.ReadInt64();
+				value.exp = exp;
 				continue;
 			}
 			case 4:
@@ -646,8 +638,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item4, reader);
 					value = item4;
 				}
-				int num8 = reader.ReadInt32();
-				value.star = num8;
+				int star = reader.ReadInt32();
+				value.star = star;
 				continue;
 			}
 			case 5:
@@ -658,8 +650,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item5, reader);
 					value = item5;
 				}
-				int num9 = reader.ReadInt32();
-				value.plus = num9;
+				int plus = reader.ReadInt32();
+				value.plus = plus;
 				continue;
 			}
 			case 6:
@@ -677,23 +669,23 @@ public sealed partial class PbMethodSerializer : TypeModel
 				}
 				if (reader.WireType != WireType.String)
 				{
-					int fieldNumber14 = reader.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						int item7 = reader.ReadInt32();
-						list.Add(item7);
+						int item = reader.ReadInt32();
+						list.Add(item);
 					}
-					while (reader.TryReadFieldHeader(fieldNumber14));
+					while (reader.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken token14 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						int item8 = reader.ReadInt32();
-						list.Add(item8);
+						int item = reader.ReadInt32();
+						list.Add(item);
 					}
-					ProtoReader.EndSubItem(token14, reader);
+					ProtoReader.EndSubItem(token, reader);
 				}
 				continue;
 			}
@@ -705,8 +697,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item9, reader);
 					value = item9;
 				}
-				int num10 = reader.ReadInt32();
-				value.position = num10;
+				int position = reader.ReadInt32();
+				value.position = position;
 				continue;
 			}
 			case 8:
@@ -717,8 +709,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item10, reader);
 					value = item10;
 				}
-				int num13 = reader.ReadInt32();
-				value.hp = num13;
+				int hp = reader.ReadInt32();
+				value.hp = hp;
 				continue;
 			}
 			case 9:
@@ -729,8 +721,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item11, reader);
 					value = item11;
 				}
-				int num14 = reader.ReadInt32();
-				value.attack = num14;
+				int attack = reader.ReadInt32();
+				value.attack = attack;
 				continue;
 			}
 			case 10:
@@ -741,8 +733,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item12, reader);
 					value = item12;
 				}
-				int num4 = reader.ReadInt32();
-				value.defense = num4;
+				int defense = reader.ReadInt32();
+				value.defense = defense;
 				continue;
 			}
 			case 11:
@@ -753,8 +745,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item13, reader);
 					value = item13;
 				}
-				int num15 = reader.ReadInt32();
-				value.anger = num15;
+				int anger = reader.ReadInt32();
+				value.anger = anger;
 				continue;
 			}
 			case 12:
@@ -765,23 +757,22 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item14, reader);
 					value = item14;
 				}
-				List<PbKungfu> list2 = value.aKungfu;
-				if (list2 == null)
+				List<PbKungfu> list = value.aKungfu;
+				if (list == null)
 				{
-					list2 = new List<PbKungfu>();
+					list = new List<PbKungfu>();
 				}
-				int fieldNumber3 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<PbKungfu> list3 = list2;
-					SubItemToken token15 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each kungfu is read into a fresh instance (null is passed), never merged
 					// with an entry already in the list.
-					PbKungfu item15 = Read((PbKungfu)null, reader);
-					ProtoReader.EndSubItem(token15, reader);
-					list3.Add(item15);
+					PbKungfu kungfu = Read((PbKungfu)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(kungfu);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber3));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			case 13:
@@ -792,8 +783,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item16, reader);
 					value = item16;
 				}
-				int num3 = reader.ReadInt32();
-				value.overStar = num3;
+				int overStar = reader.ReadInt32();
+				value.overStar = overStar;
 				continue;
 			}
 			case 14:
@@ -804,8 +795,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item17, reader);
 					value = item17;
 				}
-				int num11 = reader.ReadInt32();
-				value.skillPoint = num11;
+				int skillPoint = reader.ReadInt32();
+				value.skillPoint = skillPoint;
 				continue;
 			}
 			case 15:
@@ -816,30 +807,30 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item18, reader);
 					value = item18;
 				}
-				List<int> list4 = value.aAtkSkill;
-				if (list4 == null)
+				List<int> list = value.aAtkSkill;
+				if (list == null)
 				{
-					list4 = new List<int>();
+					list = new List<int>();
 				}
 				if (reader.WireType != WireType.String)
 				{
-					int fieldNumber13 = reader.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						int item19 = reader.ReadInt32();
-						list4.Add(item19);
+						int item = reader.ReadInt32();
+						list.Add(item);
 					}
-					while (reader.TryReadFieldHeader(fieldNumber13));
+					while (reader.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken token16 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						int item20 = reader.ReadInt32();
-						list4.Add(item20);
+						int item = reader.ReadInt32();
+						list.Add(item);
 					}
-					ProtoReader.EndSubItem(token16, reader);
+					ProtoReader.EndSubItem(token, reader);
 				}
 				continue;
 			}
@@ -851,30 +842,30 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item21, reader);
 					value = item21;
 				}
-				List<int> list5 = value.aDefSkill;
-				if (list5 == null)
+				List<int> list = value.aDefSkill;
+				if (list == null)
 				{
-					list5 = new List<int>();
+					list = new List<int>();
 				}
 				if (reader.WireType != WireType.String)
 				{
-					int fieldNumber10 = reader.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						int item22 = reader.ReadInt32();
-						list5.Add(item22);
+						int item = reader.ReadInt32();
+						list.Add(item);
 					}
-					while (reader.TryReadFieldHeader(fieldNumber10));
+					while (reader.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken token17 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						int item23 = reader.ReadInt32();
-						list5.Add(item23);
+						int item = reader.ReadInt32();
+						list.Add(item);
 					}
-					ProtoReader.EndSubItem(token17, reader);
+					ProtoReader.EndSubItem(token, reader);
 				}
 				continue;
 			}
@@ -886,32 +877,32 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item24, reader);
 					value = item24;
 				}
-				List<float> list6 = value.point;
-				if (list6 == null)
+				List<float> list = value.point;
+				if (list == null)
 				{
-					list6 = new List<float>();
+					list = new List<float>();
 				}
 				if (reader.WireType != WireType.String)
 				{
-					int fieldNumber3 = reader.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						float item25 = reader.ReadSingle();
-						list6.Add(item25);
+						float item = reader.ReadSingle();
+						list.Add(item);
 					}
-					while (reader.TryReadFieldHeader(fieldNumber3));
+					while (reader.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken token18 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Packed floats are read four bytes at a time until the block ends. The wire
 					// type passed must match the element type, or the values are misread.
 					while (ProtoReader.HasSubValue(WireType.Fixed32, reader))
 					{
-						float item26 = reader.ReadSingle();
-						list6.Add(item26);
+						float item = reader.ReadSingle();
+						list.Add(item);
 					}
-					ProtoReader.EndSubItem(token18, reader);
+					ProtoReader.EndSubItem(token, reader);
 				}
 				continue;
 			}
@@ -923,22 +914,21 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item27, reader);
 					value = item27;
 				}
-				List<PbAmulet> list7 = value.aAmulet;
-				if (list7 == null)
+				List<PbAmulet> list = value.aAmulet;
+				if (list == null)
 				{
-					list7 = new List<PbAmulet>();
+					list = new List<PbAmulet>();
 				}
-				int fieldNumber2 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<PbAmulet> list8 = list7;
-					SubItemToken token19 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each amulet in the run is read into its own new instance.
-					PbAmulet item28 = Read((PbAmulet)null, reader);
-					ProtoReader.EndSubItem(token19, reader);
-					list8.Add(item28);
+					PbAmulet amulet = Read((PbAmulet)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list.Add(amulet);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			case 19:
@@ -949,11 +939,11 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item29, reader);
 					value = item29;
 				}
-				string text = reader.ReadString();
+				string levelSkill = reader.ReadString();
 				// A null result leaves the existing levelSkill unchanged.
-				if (text != null)
+				if (levelSkill != null)
 				{
-					value.levelSkill = text;
+					value.levelSkill = levelSkill;
 				}
 				continue;
 			}
@@ -965,8 +955,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item30, reader);
 					value = item30;
 				}
-				int num2 = reader.ReadInt32();
-				value.spell = num2;
+				int spell = reader.ReadInt32();
+				value.spell = spell;
 				continue;
 			}
 			case 21:
@@ -977,8 +967,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item31, reader);
 					value = item31;
 				}
-				int num5 = reader.ReadInt32();
-				value.levelSpell = num5;
+				int levelSpell = reader.ReadInt32();
+				value.levelSpell = levelSpell;
 				continue;
 			}
 			}
@@ -1009,33 +999,33 @@ public sealed partial class PbMethodSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(PbHeroSouls), value.GetType());
 		}
-		int num = value.userId;
-		if (num != 0)
+		int userId = value.userId;
+		if (userId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(userId, writer);
 		}
-		int num2 = value.heroId;
-		if (num2 != 0)
+		int heroId = value.heroId;
+		if (heroId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(heroId, writer);
 		}
-		int num3 = value.number;
-		if (num3 != 0)
+		int number = value.number;
+		if (number != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num3, writer);
+			ProtoWriter.WriteInt32(number, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static PbHeroSouls Read(PbHeroSouls value, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -1045,8 +1035,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item, reader);
 					value = item;
 				}
-				int num2 = reader.ReadInt32();
-				value.userId = num2;
+				int userId = reader.ReadInt32();
+				value.userId = userId;
 				continue;
 			}
 			case 2:
@@ -1057,8 +1047,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item2, reader);
 					value = item2;
 				}
-				int num4 = reader.ReadInt32();
-				value.heroId = num4;
+				int heroId = reader.ReadInt32();
+				value.heroId = heroId;
 				continue;
 			}
 			case 3:
@@ -1069,8 +1059,8 @@ public sealed partial class PbMethodSerializer : TypeModel
 					ProtoReader.NoteObject(item3, reader);
 					value = item3;
 				}
-				int num3 = reader.ReadInt32();
-				value.number = num3;
+				int number = reader.ReadInt32();
+				value.number = number;
 				continue;
 			}
 			}
