@@ -14,24 +14,24 @@ public sealed partial class PbMethodSerializer : TypeModel {
 		if ((object)obj.GetType() != (object)typeof(global::pbmethod.ListTopBattle))
 			ThrowUnexpectedSubtype(typeof(global::pbmethod.ListTopBattle), obj.GetType());
 		if (obj.aTop10 != null) {
-			foreach (global::pbmethod.TopBattle val in obj.aTop10) {
+			foreach (global::pbmethod.TopBattle topBattle in obj.aTop10) {
 				// Each element is its own field-1 entry, in list order. An empty list writes
 				// nothing, the same as null, so a reader cannot tell the two apart.
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				// StartSubItem and EndSubItem must pair around the nested Write. The token marks
 				// the element's start so its length prefix can be filled in from the bytes written
 				// between them.
-				SubItemToken token = ProtoWriter.StartSubItem(val, writer);
-				Write(val, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(topBattle, writer);
+				Write(topBattle, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		if (obj.aTop != null) {
-			foreach (global::pbmethod.TopBattle val2 in obj.aTop) {
+			foreach (global::pbmethod.TopBattle topBattle in obj.aTop) {
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				SubItemToken token2 = ProtoWriter.StartSubItem(val2, writer);
-				Write(val2, writer);
-				ProtoWriter.EndSubItem(token2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(topBattle, writer);
+				Write(topBattle, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		// Unknown fields kept during Read are appended after the known ones, so the message is
@@ -43,46 +43,44 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// field is seen.
 	/// </summary>
 	private static global::pbmethod.ListTopBattle Read(global::pbmethod.ListTopBattle obj, ProtoReader reader) {
+		int field;
 		int fieldNumber;
-		int num;
-		List<global::pbmethod.TopBattle> val;
-		while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
-			List<global::pbmethod.TopBattle> val2;
-			SubItemToken token2;
-			switch (fieldNumber) {
+		List<global::pbmethod.TopBattle> aTop;
+		while ((field = reader.ReadFieldHeader()) > 0) {
+			List<global::pbmethod.TopBattle> aTop10;
+			SubItemToken token;
+			switch (field) {
 				case 1:
 					if ((object)obj == null)
 						ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListTopBattle()), reader);
-					val2 = obj.aTop10;
-					if (val2 == null)
-						val2 = new List<global::pbmethod.TopBattle>();
-					num = reader.FieldNumber;
+					aTop10 = obj.aTop10;
+					if (aTop10 == null)
+						aTop10 = new List<global::pbmethod.TopBattle>();
+					fieldNumber = reader.FieldNumber;
 					// Back-to-back field-1 entries are read here without returning to the outer
 					// loop. TryReadFieldHeader moves on only when the next header has the same
 					// number, so a field-2 entry in between goes to the outer loop, and a later
 					// field-1 entry comes back to this branch.
 					do {
-						List<global::pbmethod.TopBattle> item = val2;
-						token2 = ProtoReader.StartSubItem(reader);
-						global::pbmethod.TopBattle val3 = Read((global::pbmethod.TopBattle)null, reader);
-						ProtoReader.EndSubItem(token2, reader);
-						item.Add(val3);
-					} while (reader.TryReadFieldHeader(num));
+						token = ProtoReader.StartSubItem(reader);
+						global::pbmethod.TopBattle topBattle = Read((global::pbmethod.TopBattle)null, reader);
+						ProtoReader.EndSubItem(token, reader);
+						aTop10.Add(topBattle);
+					} while (reader.TryReadFieldHeader(fieldNumber));
 					continue;
 				case 2:
 					if ((object)obj == null)
 						ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListTopBattle()), reader);
-					val = obj.aTop;
-					if (val == null)
-						val = new List<global::pbmethod.TopBattle>();
-					num = reader.FieldNumber;
+					aTop = obj.aTop;
+					if (aTop == null)
+						aTop = new List<global::pbmethod.TopBattle>();
+					fieldNumber = reader.FieldNumber;
 					do {
-						List<global::pbmethod.TopBattle> item2 = val;
-						token2 = ProtoReader.StartSubItem(reader);
-						global::pbmethod.TopBattle val4 = Read((global::pbmethod.TopBattle)null, reader);
-						ProtoReader.EndSubItem(token2, reader);
-						item2.Add(val4);
-					} while (reader.TryReadFieldHeader(num));
+						token = ProtoReader.StartSubItem(reader);
+						global::pbmethod.TopBattle topBattle = Read((global::pbmethod.TopBattle)null, reader);
+						ProtoReader.EndSubItem(token, reader);
+						aTop.Add(topBattle);
+					} while (reader.TryReadFieldHeader(fieldNumber));
 					continue;
 			}
 
@@ -105,10 +103,10 @@ public sealed partial class PbMethodSerializer : TypeModel {
 		if ((object)obj.GetType() != (object)typeof(global::pbmethod.ListTopUser))
 			ThrowUnexpectedSubtype(typeof(global::pbmethod.ListTopUser), obj.GetType());
 		if (obj.aTop != null) {
-			foreach (global::pbmethod.ListUser val in obj.aTop) {
+			foreach (global::pbmethod.ListUser listUser in obj.aTop) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(val, writer);
-				Write(val, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(listUser, writer);
+				Write(listUser, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -117,33 +115,28 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// <summary>
 	/// Reads field 1 into aTop. Any other number is kept as unknown data.
 	/// </summary>
-	private static global
-    ::pbmethod.ListTopUser Read(
-        global::pbmethod.ListTopUser obj,
-        ProtoReader reader)
+	private static global::pbmethod.ListTopUser Read(global::pbmethod.ListTopUser obj, ProtoReader reader)
     {
         int field;
-        int num;
+        int fieldNumber;
         while ((field = reader.ReadFieldHeader())> 0)
         {
             if (field == 1)
             {
                 if (obj == null)
                     ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListTopUser()), reader);
-                List<global::pbmethod.ListUser>
-            val= obj.aTop;
-                if (val == null)
-                    val = new List<global::pbmethod.ListUser>();
-                num = reader.FieldNumber;
+                List<global::pbmethod.ListUser> aTop = obj.aTop;
+                if (aTop == null)
+                    aTop = new List<global::pbmethod.ListUser>();
+                fieldNumber = reader.FieldNumber;
                 do
                 {
-                    List<global::pbmethod.ListUser> item = val;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    global::pbmethod.ListUser val2 = Read((global::pbmethod.ListUser)null, reader);
+                    global::pbmethod.ListUser listUser = Read((global::pbmethod.ListUser)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    item.Add(val2);
+                    aTop.Add(listUser);
                 }
-                while (reader.TryReadFieldHeader(num));
+                while (reader.TryReadFieldHeader(fieldNumber));
             }
             else
             {
@@ -164,42 +157,37 @@ public sealed partial class PbMethodSerializer : TypeModel {
 		if ((object)obj.GetType() != (object)typeof(global::pbmethod.ListTower))
 			ThrowUnexpectedSubtype(typeof(global::pbmethod.ListTower), obj.GetType());
 		if (obj.aTowr != null) {
-			foreach (global::pbmethod.Tower val in obj.aTowr) {
+			foreach (global::pbmethod.Tower tower in obj.aTowr) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(val, writer);
-				Write(val, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(tower, writer);
+				Write(tower, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
-	private static global
-    ::pbmethod.ListTower Read(
-        global::pbmethod.ListTower obj,
-        ProtoReader reader)
+	private static global::pbmethod.ListTower Read(global::pbmethod.ListTower obj, ProtoReader reader)
     {
         int field;
-        int num;
+        int fieldNumber;
         while ((field = reader.ReadFieldHeader())> 0)
         {
             if (field == 1)
             {
                 if (obj == null)
                     ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListTower()), reader);
-                List<global::pbmethod.Tower>
-            val= obj.aTowr;
-                if (val == null)
-                    val = new List<global::pbmethod.Tower>();
-                num = reader.FieldNumber;
+                List<global::pbmethod.Tower> aTowr = obj.aTowr;
+                if (aTowr == null)
+                    aTowr = new List<global::pbmethod.Tower>();
+                fieldNumber = reader.FieldNumber;
                 do
                 {
-                    List<global::pbmethod.Tower> item = val;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    global::pbmethod.Tower val2 = Read((global::pbmethod.Tower)null, reader);
+                    global::pbmethod.Tower tower = Read((global::pbmethod.Tower)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    item.Add(val2);
+                    aTowr.Add(tower);
                 }
-                while (reader.TryReadFieldHeader(num));
+                while (reader.TryReadFieldHeader(fieldNumber));
             }
             else
             {
@@ -220,10 +208,10 @@ public sealed partial class PbMethodSerializer : TypeModel {
 		if ((object)obj.GetType() != (object)typeof(global::pbmethod.ListUser))
 			ThrowUnexpectedSubtype(typeof(global::pbmethod.ListUser), obj.GetType());
 		if (obj.aUser != null) {
-			foreach (global::pbmethod.User val in obj.aUser) {
+			foreach (global::pbmethod.User user in obj.aUser) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(val, writer);
-				Write(val, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(user, writer);
+				Write(user, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -241,28 +229,27 @@ public sealed partial class PbMethodSerializer : TypeModel {
     /// </summary>
     private static global::pbmethod.ListUser Read(global::pbmethod.ListUser obj, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
 
-            if (num == 1)
+            if (field == 1)
             {
                 if (obj == null)
                     ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListUser()), reader);
-                List<global::pbmethod.User> user = obj.aUser;
-                if (user == null)
-                    user = new List<global::pbmethod.User>();
+                List<global::pbmethod.User> aUser = obj.aUser;
+                if (aUser == null)
+                    aUser = new List<global::pbmethod.User>();
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    List<global::pbmethod.User> item = user;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    global::pbmethod.User user1 = Read((global::pbmethod.User)null, reader);
+                    global::pbmethod.User user = Read((global::pbmethod.User)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    item.Add(user1);
+                    aUser.Add(user);
                 } while (reader.TryReadFieldHeader(fieldNumber));
             }
-            else if (num == 2)
+            else if (field == 2)
             {
                 if (obj == null)
                     ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListUser()), reader);
@@ -290,42 +277,37 @@ public sealed partial class PbMethodSerializer : TypeModel {
 		if ((object)obj.GetType() != (object)typeof(global::pbmethod.ListUserMail))
 			ThrowUnexpectedSubtype(typeof(global::pbmethod.ListUserMail), obj.GetType());
 		if (obj.aUserMail != null) {
-			foreach (global::pbmethod.UserMail val in obj.aUserMail) {
+			foreach (global::pbmethod.UserMail mail in obj.aUserMail) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(val, writer);
-				Write(val, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(mail, writer);
+				Write(mail, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
-	private static global
-    ::pbmethod.ListUserMail Read(
-        global::pbmethod.ListUserMail obj,
-        ProtoReader reader)
+	private static global::pbmethod.ListUserMail Read(global::pbmethod.ListUserMail obj, ProtoReader reader)
     {
         int field;
-        int num;
+        int fieldNumber;
         while ((field = reader.ReadFieldHeader())> 0)
         {
             if (field == 1)
             {
                 if (obj == null)
                     ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListUserMail()), reader);
-                List<global::pbmethod.UserMail>
-            val= obj.aUserMail;
-                if (val == null)
-                    val = new List<global::pbmethod.UserMail>();
-                num = reader.FieldNumber;
+                List<global::pbmethod.UserMail> aUserMail = obj.aUserMail;
+                if (aUserMail == null)
+                    aUserMail = new List<global::pbmethod.UserMail>();
+                fieldNumber = reader.FieldNumber;
                 do
                 {
-                    List<global::pbmethod.UserMail> item = val;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    global::pbmethod.UserMail val2 = Read((global::pbmethod.UserMail)null, reader);
+                    global::pbmethod.UserMail mail = Read((global::pbmethod.UserMail)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    item.Add(val2);
+                    aUserMail.Add(mail);
                 }
-                while (reader.TryReadFieldHeader(num));
+                while (reader.TryReadFieldHeader(fieldNumber));
             }
             else
             {
@@ -360,9 +342,9 @@ public sealed partial class PbMethodSerializer : TypeModel {
 		if (obj.aHeroId != null) {
 			// The ids are not packed. Each id gets its own header and varint, so three small ids
 			// cost three header bytes plus three one-byte varints.
-			foreach (int num in obj.aHeroId) {
+			foreach (int heroId in obj.aHeroId) {
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(num, writer);
+				ProtoWriter.WriteInt32(heroId, writer);
 			}
 		}
 		if (obj.aMsg != null) {
@@ -378,8 +360,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Reads session, user, hero ids in either layout, and messages. Field numbers outside 1 to 4
 	/// are kept as unknown data.
 	/// </summary>
-	private static global
-    ::pbmethod.Login Read(global::pbmethod.Login obj, ProtoReader reader)
+	private static global::pbmethod.Login Read(global::pbmethod.Login obj, ProtoReader reader)
     {
         int field;
         while ((field = reader.ReadFieldHeader())> 0)
@@ -394,11 +375,10 @@ public sealed partial class PbMethodSerializer : TypeModel {
             }
             else
             {
-                global::pbmethod.User val2;
                 if (field != 2)
                 {
                     List<int> aHeroId;
-                    int num;
+                    int fieldNumber;
                     if (field != 3)
                     {
                         List<string> aMsg;
@@ -415,13 +395,13 @@ public sealed partial class PbMethodSerializer : TypeModel {
                             aMsg = obj.aMsg;
                             if (aMsg == null)
                                 aMsg = new List<string>();
-                            num = reader.FieldNumber;
+                            fieldNumber = reader.FieldNumber;
                             do
                             {
                                 // Strings are added in the order read, one per field-4 entry.
                                 aMsg.Add(reader.ReadString());
                             }
-                            while (reader.TryReadFieldHeader(num));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                         }
                     }
                     else
@@ -436,19 +416,19 @@ public sealed partial class PbMethodSerializer : TypeModel {
                         // layout, and both decode to the same list.
                         if (reader.WireType != WireType.String)
                         {
-                            num = reader.FieldNumber;
+                            fieldNumber = reader.FieldNumber;
                             do
                             {
                                 aHeroId.Add(reader.ReadInt32());
                             }
-                            while (reader.TryReadFieldHeader(num));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         else
                         {
-                            SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
                             while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 aHeroId.Add(reader.ReadInt32());
-                            ProtoReader.EndSubItem(subItemToken2, reader);
+                            ProtoReader.EndSubItem(token, reader);
                         }
                     }
                 }
@@ -457,13 +437,12 @@ public sealed partial class PbMethodSerializer : TypeModel {
                     if (obj == null)
                         ProtoReader.NoteObject((object)(obj = new global::pbmethod.Login()), reader);
                     // The current user is handed to Read as the starting instance.
-                    var sItem = obj.user;
-                    SubItemToken subItemToken1 = ProtoReader.StartSubItem(reader);
-                    global::pbmethod.User user = Read(sItem, reader);
-                    ProtoReader.EndSubItem(subItemToken1, reader);
-                    val2 = user;
-                    if (val2 != null)
-                        obj.user = val2;
+                    var current = obj.user;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    global::pbmethod.User user = Read(current, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (user != null)
+                        obj.user = user;
                 }
             }
         }
@@ -482,27 +461,27 @@ public sealed partial class PbMethodSerializer : TypeModel {
 		// Zero values are not written, and a reader sees the field's default. For example,
 		// islandId 0 costs no bytes, while islandId 5 costs two: a one-byte header and a one-byte
 		// varint.
-		int num = obj.type;
-		if (num != 0) {
+		int type = obj.type;
+		if (type != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// A negative int32 is sign-extended to 64 bits on the wire, so -1 takes ten bytes
 			// where 1 takes one.
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(type, writer);
 		}
-		int num2 = obj.islandId;
-		if (num2 != 0) {
+		int islandId = obj.islandId;
+		if (islandId != 0) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(islandId, writer);
 		}
 		if (obj.name != null && obj.name != "") {
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 			ProtoWriter.WriteString(obj.name, writer);
 		}
 		// time goes out as a 64-bit varint, and zero is omitted like the other numbers.
-		long num3 = obj.time;
-		if (num3 != 0L) {
+		long time = obj.time;
+		if (time != 0L) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num3, writer);
+			ProtoWriter.WriteInt64(time, writer);
 		}
 		if (obj.battleLog != null) {
 			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
@@ -512,10 +491,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
-	private static global
-    ::pbmethod.MapActivityProto Read(
-        global::pbmethod.MapActivityProto obj,
-        ProtoReader reader)
+	private static global::pbmethod.MapActivityProto Read(global::pbmethod.MapActivityProto obj, ProtoReader reader)
     {
         int field;
         while ((field = reader.ReadFieldHeader())> 0)
@@ -525,8 +501,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
                 if (obj == null)
                     ProtoReader.NoteObject((object)(obj = new global::pbmethod.MapActivityProto()), reader);
                 // A repeated field 1 overwrites type, so the last value on the wire wins.
-                int num = reader.ReadInt32();
-                obj.type = num;
+                int type = reader.ReadInt32();
+                obj.type = type;
             }
             else
             {
@@ -534,8 +510,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
                 {
                     if (obj == null)
                         ProtoReader.NoteObject((object)(obj = new global::pbmethod.MapActivityProto()), reader);
-                    int num = reader.ReadInt32();
-                    obj.islandId = num;
+                    int islandId = reader.ReadInt32();
+                    obj.islandId = islandId;
                     continue;
                 }
                 if (field == 3)
@@ -551,8 +527,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
                 {
                     if (obj == null)
                         ProtoReader.NoteObject((object)(obj = new global::pbmethod.MapActivityProto()), reader);
-                    long num = reader.ReadInt64();
-                    obj.time = num;
+                    long time = reader.ReadInt64();
+                    obj.time = time;
                     continue;
                 }
                 if (field == 5)
@@ -561,13 +537,12 @@ public sealed partial class PbMethodSerializer : TypeModel {
                         ProtoReader.NoteObject((object)(obj = new global::pbmethod.MapActivityProto()), reader);
                     // The current battleLog is handed to Read as the starting instance, and is
                     // only replaced when the result is non-null.
-                    var sItem = obj.battleLog;
-                    SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                    global::pbmethod.BattleLogProto battleLogProto = Read(sItem, reader);
-                    ProtoReader.EndSubItem(subItemToken, reader);
-                    global::pbmethod.BattleLogProto val2 = battleLogProto;
-                    if (val2 != null)
-                        obj.battleLog = val2;
+                    var current = obj.battleLog;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    global::pbmethod.BattleLogProto battleLogProto = Read(current, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (battleLogProto != null)
+                        obj.battleLog = battleLogProto;
                 }
                 else
                 {
@@ -588,24 +563,23 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	private static void Write(global::pbmethod.MsgLog obj, ProtoWriter writer) {
 		if ((object)obj.GetType() != (object)typeof(global::pbmethod.MsgLog))
 			ThrowUnexpectedSubtype(typeof(global::pbmethod.MsgLog), obj.GetType());
-		int num = obj.id;
-		if (num != 0) {
+		int id = obj.id;
+		if (id != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(id, writer);
 		}
 		if (obj.message != null && obj.message != "") {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			ProtoWriter.WriteString(obj.message, writer);
 		}
-		long num2 = obj.time;
-		if (num2 != 0L) {
+		long time = obj.time;
+		if (time != 0L) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num2, writer);
+			ProtoWriter.WriteInt64(time, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
-	private static global
-    ::pbmethod.MsgLog Read(global::pbmethod.MsgLog obj, ProtoReader reader)
+	private static global::pbmethod.MsgLog Read(global::pbmethod.MsgLog obj, ProtoReader reader)
     {
         int field;
         while ((field = reader.ReadFieldHeader())> 0)
@@ -616,8 +590,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
                     ProtoReader.NoteObject((object)(obj = new global::pbmethod.MsgLog()), reader);
                 // As with the other numeric fields, a repeated entry overwrites and the last value
                 // wins.
-                int num = reader.ReadInt32();
-                obj.id = num;
+                int id = reader.ReadInt32();
+                obj.id = id;
             }
             else
             {
@@ -634,8 +608,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
                 {
                     if (obj == null)
                         ProtoReader.NoteObject((object)(obj = new global::pbmethod.MsgLog()), reader);
-                    long num = reader.ReadInt64();
-                    obj.time = num;
+                    long time = reader.ReadInt64();
+                    obj.time = time;
                 }
                 else
                 {
@@ -657,36 +631,36 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	private static void Write(global::pbmethod.NewHero obj, ProtoWriter writer) {
 		if ((object)obj.GetType() != (object)typeof(global::pbmethod.NewHero))
 			ThrowUnexpectedSubtype(typeof(global::pbmethod.NewHero), obj.GetType());
-		int num = obj.team;
-		if (num != 0) {
+		int team = obj.team;
+		if (team != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(team, writer);
 		}
-		int num2 = obj.pos;
-		if (num2 != 0) {
+		int pos = obj.pos;
+		if (pos != 0) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(pos, writer);
 		}
-		int num3 = obj.id;
-		if (num3 != 0) {
+		int id = obj.id;
+		if (id != 0) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num3, writer);
+			ProtoWriter.WriteInt32(id, writer);
 		}
-		int num4 = obj.hp;
-		if (num4 != 0) {
+		int hp = obj.hp;
+		if (hp != 0) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num4, writer);
+			ProtoWriter.WriteInt32(hp, writer);
 		}
-		int num5 = obj.anger;
-		if (num5 != 0) {
+		int anger = obj.anger;
+		if (anger != 0) {
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num5, writer);
+			ProtoWriter.WriteInt32(anger, writer);
 		}
-		bool flag = obj.isGhost;
+		bool isGhost = obj.isGhost;
 		// Only true is written. False is the default, so it is left out and reads back as false.
-		if (flag != default(bool)) {
+		if (isGhost != default(bool)) {
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(flag, writer);
+			ProtoWriter.WriteBoolean(isGhost, writer);
 		}
 		// aValue is nested as a length-delimited field 7 and omitted when null.
 		if (obj.aValue != null) {
