@@ -13,30 +13,26 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 		// leaves an absent field as it was and only a fresh object starts at 0.
 		if ((num = obj.id) != 0)
 		{
-			int writeValue = num;
 			// Tag byte = (field << 3) | wire type, giving 0x08 here. For example, id 300 is
 			// written as 08 AC 02. A negative int32 is sign-extended by WriteInt32 to a 10-byte
 			// varint.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		if ((num = obj.itemId) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		if ((num = obj.levelUpgrade) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		if ((num = obj.star) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		// Unknown fields captured by Read are re-emitted after the known ones, so data from newer
 		// senders survives a read/write round trip. The cast throws if the type does not implement
@@ -95,21 +91,18 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 
 		if ((num = obj.userId) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		if ((num = obj.itemId) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		if ((num = obj.number) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 	}
@@ -148,27 +141,23 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 
 		if ((num = obj.id) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		if ((num = obj.kungfuId) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		if ((num = obj.heroId) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		if ((num = obj.level) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 	}
@@ -211,21 +200,18 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 
 		if ((num = obj.userId) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		if ((num = obj.kungfuId) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		if ((num = obj.number) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 	}
@@ -316,54 +302,54 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 					if(obj == null) { obj = new global::pbmethod.PbSlot(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					// The existing hero is passed in so a repeated field 1 merges into it instead
 					// of replacing it. A null hero makes Read create a new one.
-					var x = obj.hero;
-					// Each StartSubItem must be matched by EndSubItem with the same token, or the
+					var current = obj.hero;
+					// Each StartSubItem must be matched by EndSubItem with the same heroToken, or the
 					// reader's position and nesting depth will be out of step for every field
 					// after this one.
-					var t0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					var xx = Read(x, reader);
-					global::ProtoBuf.ProtoReader.EndSubItem(t0, reader);
+					var heroToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					var hero = Read(current, reader);
+					global::ProtoBuf.ProtoReader.EndSubItem(heroToken, reader);
 					// Read here never returns null, so the assignment always happens. The guard
 					// only keeps an existing reference from being overwritten with null.
-					if(xx != null) obj.hero = xx;
+					if(hero != null) obj.hero = hero;
 					break;
 				case 2:
 					if(obj == null) { obj = new global::pbmethod.PbSlot(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					var skillList = obj.skill;
 					if (skillList == null) skillList = new System.Collections.Generic.List<global::pbmethod.PbKungfu>();
-					var i2 = reader.FieldNumber;
+					var skillField = reader.FieldNumber;
 					do {
-						var t = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// A null target makes each element a fresh object instead of merging
 						// several wire entries into one.
 						var value = Read((global::pbmethod.PbKungfu)null, reader);
-						global::ProtoBuf.ProtoReader.EndSubItem(t, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						skillList.Add(value);
-					} while(reader.TryReadFieldHeader(i2));
+					} while(reader.TryReadFieldHeader(skillField));
 					break;
 				case 3:
 					if(obj == null) { obj = new global::pbmethod.PbSlot(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					var itemList = obj.item;
 					if (itemList == null) itemList = new System.Collections.Generic.List<global::pbmethod.PbItem>();
-					var i3 = reader.FieldNumber;
+					var itemField = reader.FieldNumber;
 					do {
-						var t = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						var value = Read((global::pbmethod.PbItem)null, reader);
-						global::ProtoBuf.ProtoReader.EndSubItem(t, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						itemList.Add(value);
-					} while(reader.TryReadFieldHeader(i3));
+					} while(reader.TryReadFieldHeader(itemField));
 					break;
 				case 4:
 					if(obj == null) { obj = new global::pbmethod.PbSlot(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					var gemList = obj.gem;
 					if (gemList == null) gemList = new System.Collections.Generic.List<global::pbmethod.PbGem>();
-					var i4 = reader.FieldNumber;
+					var gemField = reader.FieldNumber;
 					do {
-						var t = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						var value = Read((global::pbmethod.PbGem)null, reader);
-						global::ProtoBuf.ProtoReader.EndSubItem(t, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						gemList.Add(value);
-					} while(reader.TryReadFieldHeader(i4));
+					} while(reader.TryReadFieldHeader(gemField));
 					break;
 				default:
 					if(obj == null) { obj = new global::pbmethod.PbSlot(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -382,21 +368,18 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 
 		if ((num = obj.id) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		if ((num = obj.block) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		if ((num = obj.index) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		if (obj.param != null)
 			foreach(var i in obj.param)
@@ -506,32 +489,32 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				case 1:
 					if(obj == null) { obj = new global::pbmethod.RequestData(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					string t1 = reader.ReadString();
+					string session = reader.ReadString();
 					// ReadString returns an empty string for a zero-length field, and in that case
 					// session is set to "".
-					if(t1 != null) obj.session = t1;
+					if(session != null) obj.session = session;
 					break;
 				case 2:
 					if(obj == null) { obj = new global::pbmethod.RequestData(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					var x2 = obj.action;
-					var t2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					var current = obj.action;
+					var actionToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// As with PbSlot.hero, a repeated field 2 merges into the existing action
 					// instead of replacing it.
-					var xx2 = Read(x2, reader);
-					global::ProtoBuf.ProtoReader.EndSubItem(t2, reader);
-					if(xx2 != null) obj.action = xx2;
+					var action = Read(current, reader);
+					global::ProtoBuf.ProtoReader.EndSubItem(actionToken, reader);
+					if(action != null) obj.action = action;
 					break;
 				case 3:
 					if(obj == null) { obj = new global::pbmethod.RequestData(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					var actionList = obj.newAction;
 					if (actionList == null) actionList = new System.Collections.Generic.List<global::pbmethod.Action>();
-					var i3 = reader.FieldNumber;
+					var fieldNumber = reader.FieldNumber;
 					do {
-						var t = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						var value = Read((global::pbmethod.Action)null, reader);
-						global::ProtoBuf.ProtoReader.EndSubItem(t, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						actionList.Add(value);
-					} while(reader.TryReadFieldHeader(i3));
+					} while(reader.TryReadFieldHeader(fieldNumber));
 					break;
 				default:
 					if(obj == null) { obj = new global::pbmethod.RequestData(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -550,27 +533,23 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 
 		if ((num = obj.heroId) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		if ((num = obj.block) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		if ((num = obj.level) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		if ((num = obj.position) != 0)
 		{
-			int writeValue = num;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(writeValue, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 	}
