@@ -16,29 +16,29 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UserMail), mail.GetType());
 		}
-		int num = mail.id;
-		if (num != 0)
+		int id = mail.id;
+		if (id != 0)
 		{
 			// The tag is (field << 3) | wire type. For field 1 as a varint that is (1 << 3) | 0 =
 			// 8, so an id of 5 is written as the bytes 0x08 0x05.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			// A negative int32 is sign-extended and takes ten bytes as a varint. It still reads
 			// back correctly.
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 		}
-		string text = mail.title;
+		string title = mail.title;
 		// An empty title is not written, so a reader cannot tell an empty title from a missing
 		// one.
-		if (text != null && text != "")
+		if (title != null && title != "")
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.ProtoWriter.WriteString(text, writer);
+			global::ProtoBuf.ProtoWriter.WriteString(title, writer);
 		}
-		string text2 = mail.description;
-		if (text2 != null && text2 != "")
+		string description = mail.description;
+		if (description != null && description != "")
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-			global::ProtoBuf.ProtoWriter.WriteString(text2, writer);
+			global::ProtoBuf.ProtoWriter.WriteString(description, writer);
 		}
 		long dateCreated = mail.dateCreated;
 		if (dateCreated != 0)
@@ -51,19 +51,18 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 		List<long> lstItem = mail.lstItem;
 		if (lstItem != null)
 		{
-			List<long> list = lstItem;
-			for (int i = 0; i < list.Count; i++)
+			for (int i = 0; i < lstItem.Count; i++)
 			{
-				long value = list[i];
+				long value = lstItem[i];
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
-		int value2 = mail.received;
-		if (value2 != 0)
+		int received = mail.received;
+		if (received != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value2, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(received, writer);
 		}
 		// Unknown fields that an earlier Read kept are written back after the known ones.
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(mail, writer);
@@ -77,24 +76,24 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		while (true)
 		{
-			int num = reader.ReadFieldHeader();
+			int field = reader.ReadFieldHeader();
 			// ReadFieldHeader gives zero or less at the end of the message or sub-message, which
 			// ends the loop.
-			if (num <= 0)
+			if (field <= 0)
 			{
 				break;
 			}
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
-						if (num != 4)
+						if (field != 4)
 						{
-							if (num != 5)
+							if (field != 5)
 							{
-								if (num != 6)
+								if (field != 6)
 								{
 									// Every branch creates the object before touching it, so the
 									// instance exists before any field is stored.
@@ -229,19 +228,18 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UserMapProto), map.GetType());
 		}
-		int num = map.piece;
-		if (num != 0)
+		int piece = map.piece;
+		if (piece != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(piece, writer);
 		}
 		List<int> aGift = map.aGift;
 		if (aGift != null)
 		{
-			List<int> list = aGift;
-			for (int i = 0; i < list.Count; i++)
+			for (int i = 0; i < aGift.Count; i++)
 			{
-				int value = list[i];
+				int value = aGift[i];
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 			}
@@ -249,10 +247,9 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 		List<UserIslandProto> aIsland = map.aIsland;
 		if (aIsland != null)
 		{
-			List<UserIslandProto> list2 = aIsland;
-			for (int j = 0; j < list2.Count; j++)
+			for (int j = 0; j < aIsland.Count; j++)
 			{
-				UserIslandProto island = list2[j];
+				UserIslandProto island = aIsland[j];
 				// Islands are nested messages with a length prefix. The field 3 tag is (3 << 3) |
 				// 2 = 26.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
@@ -266,14 +263,13 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 		List<EventProto> aEvent = map.aEvent;
 		if (aEvent != null)
 		{
-			List<EventProto> list3 = aEvent;
-			for (int k = 0; k < list3.Count; k++)
+			for (int k = 0; k < aEvent.Count; k++)
 			{
-				EventProto eventProto = list3[k];
+				EventProto eventProto = aEvent[k];
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(eventProto, writer);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(eventProto, writer);
 				Write(eventProto, writer);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(map, writer);
@@ -286,18 +282,18 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		while (true)
 		{
-			int num = reader.ReadFieldHeader();
-			if (num <= 0)
+			int field = reader.ReadFieldHeader();
+			if (field <= 0)
 			{
 				break;
 			}
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
-						if (num != 4)
+						if (field != 4)
 						{
 							if (map == null)
 							{
@@ -326,11 +322,11 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 								// Passing null makes the nested Read create a fresh EventProto for
 								// each entry.
-								EventProto item = Read((EventProto)null, reader);
+								EventProto eventProto = Read((EventProto)null, reader);
 								// EndSubItem checks that the nested read ended at the block
 								// boundary before the outer loop goes on.
 								global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-								aEvent.Add(item);
+								aEvent.Add(eventProto);
 							}
 							while (reader.TryReadFieldHeader(fieldNumber));
 						}
@@ -347,15 +343,15 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 						{
 							aIsland = new List<UserIslandProto>();
 						}
-						int fieldNumber2 = reader.FieldNumber;
+						int fieldNumber = reader.FieldNumber;
 						do
 						{
-							global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-							UserIslandProto item2 = Read((UserIslandProto)null, reader);
-							global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-							aIsland.Add(item2);
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+							UserIslandProto island = Read((UserIslandProto)null, reader);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+							aIsland.Add(island);
 						}
-						while (reader.TryReadFieldHeader(fieldNumber2));
+						while (reader.TryReadFieldHeader(fieldNumber));
 					}
 				}
 				else
@@ -373,21 +369,21 @@ public sealed partial class PbMethodSerializer : global::ProtoBuf.Meta.TypeModel
 					// Gifts accept both packed and unpacked encodings, as with the mail items.
 					if (reader.WireType == global::ProtoBuf.WireType.String)
 					{
-						global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 						{
 							aGift.Add(reader.ReadInt32());
 						}
-						global::ProtoBuf.ProtoReader.EndSubItem(token3, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					}
 					else
 					{
-						int fieldNumber3 = reader.FieldNumber;
+						int fieldNumber = reader.FieldNumber;
 						do
 						{
 							aGift.Add(reader.ReadInt32());
 						}
-						while (reader.TryReadFieldHeader(fieldNumber3));
+						while (reader.TryReadFieldHeader(fieldNumber));
 					}
 				}
 			}
