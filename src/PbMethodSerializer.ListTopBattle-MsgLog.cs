@@ -11,7 +11,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	private static void Write(global::pbmethod.ListTopBattle obj, ProtoWriter writer) {
 		// Only the exact type is written. A subclass could carry fields this method does not know,
 		// so it throws rather than dropping them without notice.
-		if ((object)obj.GetType() != (object)typeof(global::pbmethod.ListTopBattle))
+		if (obj.GetType() != typeof(global::pbmethod.ListTopBattle))
 			ThrowUnexpectedSubtype(typeof(global::pbmethod.ListTopBattle), obj.GetType());
 		if (obj.aTop10 != null) {
 			foreach (global::pbmethod.TopBattle topBattle in obj.aTop10) {
@@ -51,8 +51,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 			SubItemToken token;
 			switch (field) {
 				case 1:
-					if ((object)obj == null)
-						ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListTopBattle()), reader);
+					if (obj == null)
+						ProtoReader.NoteObject(obj = new global::pbmethod.ListTopBattle(), reader);
 					aTop10 = obj.aTop10;
 					if (aTop10 == null)
 						aTop10 = new List<global::pbmethod.TopBattle>();
@@ -69,8 +69,8 @@ public sealed partial class PbMethodSerializer : TypeModel {
 					} while (reader.TryReadFieldHeader(fieldNumber));
 					continue;
 				case 2:
-					if ((object)obj == null)
-						ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListTopBattle()), reader);
+					if (obj == null)
+						ProtoReader.NoteObject(obj = new global::pbmethod.ListTopBattle(), reader);
 					aTop = obj.aTop;
 					if (aTop == null)
 						aTop = new List<global::pbmethod.TopBattle>();
@@ -84,15 +84,15 @@ public sealed partial class PbMethodSerializer : TypeModel {
 					continue;
 			}
 
-			if ((object)obj == null)
-				ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListTopBattle()), reader);
+			if (obj == null)
+				ProtoReader.NoteObject(obj = new global::pbmethod.ListTopBattle(), reader);
 			// Any other field number is stored raw on the object instead of being skipped. This is
 			// what lets Write put it back.
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		// A message with no fields still yields a new default instance, never null.
-		if ((object)obj == null)
-			ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListTopBattle()), reader);
+		if (obj == null)
+			ProtoReader.NoteObject(obj = new global::pbmethod.ListTopBattle(), reader);
 		return obj;
 	}
 
@@ -100,7 +100,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// A single repeated field 1, with each ListUser written as a nested message.
 	/// </summary>
 	private static void Write(global::pbmethod.ListTopUser obj, ProtoWriter writer) {
-		if ((object)obj.GetType() != (object)typeof(global::pbmethod.ListTopUser))
+		if (obj.GetType() != typeof(global::pbmethod.ListTopUser))
 			ThrowUnexpectedSubtype(typeof(global::pbmethod.ListTopUser), obj.GetType());
 		if (obj.aTop != null) {
 			foreach (global::pbmethod.ListUser listUser in obj.aTop) {
@@ -124,7 +124,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
             if (field == 1)
             {
                 if (obj == null)
-                    ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListTopUser()), reader);
+                    ProtoReader.NoteObject(obj = new global::pbmethod.ListTopUser(), reader);
                 List<global::pbmethod.ListUser> aTop = obj.aTop;
                 if (aTop == null)
                     aTop = new List<global::pbmethod.ListUser>();
@@ -141,12 +141,12 @@ public sealed partial class PbMethodSerializer : TypeModel {
             else
             {
                 if (obj == null)
-                    ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListTopUser()), reader);
-                reader.AppendExtensionData((IExtensible)obj);
+                    ProtoReader.NoteObject(obj = new global::pbmethod.ListTopUser(), reader);
+                reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
-            ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListTopUser()), reader);
+            ProtoReader.NoteObject(obj = new global::pbmethod.ListTopUser(), reader);
         return obj;
     }
 
@@ -154,7 +154,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// A single repeated field 1 of nested Tower messages taken from aTowr.
 	/// </summary>
 	private static void Write(global::pbmethod.ListTower obj, ProtoWriter writer) {
-		if ((object)obj.GetType() != (object)typeof(global::pbmethod.ListTower))
+		if (obj.GetType() != typeof(global::pbmethod.ListTower))
 			ThrowUnexpectedSubtype(typeof(global::pbmethod.ListTower), obj.GetType());
 		if (obj.aTowr != null) {
 			foreach (global::pbmethod.Tower tower in obj.aTowr) {
@@ -175,7 +175,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
             if (field == 1)
             {
                 if (obj == null)
-                    ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListTower()), reader);
+                    ProtoReader.NoteObject(obj = new global::pbmethod.ListTower(), reader);
                 List<global::pbmethod.Tower> aTowr = obj.aTowr;
                 if (aTowr == null)
                     aTowr = new List<global::pbmethod.Tower>();
@@ -192,12 +192,12 @@ public sealed partial class PbMethodSerializer : TypeModel {
             else
             {
                 if (obj == null)
-                    ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListTower()), reader);
-                reader.AppendExtensionData((IExtensible)obj);
+                    ProtoReader.NoteObject(obj = new global::pbmethod.ListTower(), reader);
+                reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
-            ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListTower()), reader);
+            ProtoReader.NoteObject(obj = new global::pbmethod.ListTower(), reader);
         return obj;
     }
 
@@ -205,7 +205,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Field 1 holds the users and field 2 the name, written in ascending field order.
 	/// </summary>
 	private static void Write(global::pbmethod.ListUser obj, ProtoWriter writer) {
-		if ((object)obj.GetType() != (object)typeof(global::pbmethod.ListUser))
+		if (obj.GetType() != typeof(global::pbmethod.ListUser))
 			ThrowUnexpectedSubtype(typeof(global::pbmethod.ListUser), obj.GetType());
 		if (obj.aUser != null) {
 			foreach (global::pbmethod.User user in obj.aUser) {
@@ -236,7 +236,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
             if (field == 1)
             {
                 if (obj == null)
-                    ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListUser()), reader);
+                    ProtoReader.NoteObject(obj = new global::pbmethod.ListUser(), reader);
                 List<global::pbmethod.User> aUser = obj.aUser;
                 if (aUser == null)
                     aUser = new List<global::pbmethod.User>();
@@ -252,7 +252,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
             else if (field == 2)
             {
                 if (obj == null)
-                    ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListUser()), reader);
+                    ProtoReader.NoteObject(obj = new global::pbmethod.ListUser(), reader);
                 string str = reader.ReadString();
                 // A null string leaves name unchanged.
                 if (str != null)
@@ -261,12 +261,12 @@ public sealed partial class PbMethodSerializer : TypeModel {
             else
             {
                 if (obj == null)
-                    ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListUser()), reader);
-                reader.AppendExtensionData((IExtensible)obj);
+                    ProtoReader.NoteObject(obj = new global::pbmethod.ListUser(), reader);
+                reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
-            ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListUser()), reader);
+            ProtoReader.NoteObject(obj = new global::pbmethod.ListUser(), reader);
         return obj;
     }
     
@@ -274,7 +274,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// A single repeated field 1 of nested UserMail messages.
 	/// </summary>
 	private static void Write(global::pbmethod.ListUserMail obj, ProtoWriter writer) {
-		if ((object)obj.GetType() != (object)typeof(global::pbmethod.ListUserMail))
+		if (obj.GetType() != typeof(global::pbmethod.ListUserMail))
 			ThrowUnexpectedSubtype(typeof(global::pbmethod.ListUserMail), obj.GetType());
 		if (obj.aUserMail != null) {
 			foreach (global::pbmethod.UserMail mail in obj.aUserMail) {
@@ -295,7 +295,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
             if (field == 1)
             {
                 if (obj == null)
-                    ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListUserMail()), reader);
+                    ProtoReader.NoteObject(obj = new global::pbmethod.ListUserMail(), reader);
                 List<global::pbmethod.UserMail> aUserMail = obj.aUserMail;
                 if (aUserMail == null)
                     aUserMail = new List<global::pbmethod.UserMail>();
@@ -312,12 +312,12 @@ public sealed partial class PbMethodSerializer : TypeModel {
             else
             {
                 if (obj == null)
-                    ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListUserMail()), reader);
-                reader.AppendExtensionData((IExtensible)obj);
+                    ProtoReader.NoteObject(obj = new global::pbmethod.ListUserMail(), reader);
+                reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
-            ProtoReader.NoteObject((object)(obj = new global::pbmethod.ListUserMail()), reader);
+            ProtoReader.NoteObject(obj = new global::pbmethod.ListUserMail(), reader);
         return obj;
     }
 
@@ -325,7 +325,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Writes fields 1 to 4 in order: session, user, hero ids, then messages.
 	/// </summary>
 	private static void Write(global::pbmethod.Login obj, ProtoWriter writer) {
-		if ((object)obj.GetType() != (object)typeof(global::pbmethod.Login))
+		if (obj.GetType() != typeof(global::pbmethod.Login))
 			ThrowUnexpectedSubtype(typeof(global::pbmethod.Login), obj.GetType());
 		// Only null is skipped here. An empty session is still written, as a zero-length string,
 		// whereas name in ListUser skips both null and empty.
@@ -368,7 +368,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
             if (field == 1)
             {
                 if (obj == null)
-                    ProtoReader.NoteObject((object)(obj = new global::pbmethod.Login()), reader);
+                    ProtoReader.NoteObject(obj = new global::pbmethod.Login(), reader);
                 string str = reader.ReadString();
                 if (str != null)
                     obj.session = str;
@@ -385,13 +385,13 @@ public sealed partial class PbMethodSerializer : TypeModel {
                         if (field != 4)
                         {
                             if (obj == null)
-                                ProtoReader.NoteObject((object)(obj = new global::pbmethod.Login()), reader);
-                            reader.AppendExtensionData((IExtensible)obj);
+                                ProtoReader.NoteObject(obj = new global::pbmethod.Login(), reader);
+                            reader.AppendExtensionData(obj);
                         }
                         else
                         {
                             if (obj == null)
-                                ProtoReader.NoteObject((object)(obj = new global::pbmethod.Login()), reader);
+                                ProtoReader.NoteObject(obj = new global::pbmethod.Login(), reader);
                             aMsg = obj.aMsg;
                             if (aMsg == null)
                                 aMsg = new List<string>();
@@ -407,7 +407,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
                     else
                     {
                         if (obj == null)
-                            ProtoReader.NoteObject((object)(obj = new global::pbmethod.Login()), reader);
+                            ProtoReader.NoteObject(obj = new global::pbmethod.Login(), reader);
                         aHeroId = obj.aHeroId;
                         if (aHeroId == null)
                             aHeroId = new List<int>();
@@ -435,7 +435,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
                 else
                 {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new global::pbmethod.Login()), reader);
+                        ProtoReader.NoteObject(obj = new global::pbmethod.Login(), reader);
                     // The current user is handed to Read as the starting instance.
                     var current = obj.user;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -447,7 +447,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
             }
         }
         if (obj == null)
-            ProtoReader.NoteObject((object)(obj = new global::pbmethod.Login()), reader);
+            ProtoReader.NoteObject(obj = new global::pbmethod.Login(), reader);
         return obj;
     }
 
@@ -456,7 +456,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// skipped when null.
 	/// </summary>
 	private static void Write(global::pbmethod.MapActivityProto obj, ProtoWriter writer) {
-		if ((object)obj.GetType() != (object)typeof(global::pbmethod.MapActivityProto))
+		if (obj.GetType() != typeof(global::pbmethod.MapActivityProto))
 			ThrowUnexpectedSubtype(typeof(global::pbmethod.MapActivityProto), obj.GetType());
 		// Zero values are not written, and a reader sees the field's default. For example,
 		// islandId 0 costs no bytes, while islandId 5 costs two: a one-byte header and a one-byte
@@ -499,7 +499,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
             if (field == 1)
             {
                 if (obj == null)
-                    ProtoReader.NoteObject((object)(obj = new global::pbmethod.MapActivityProto()), reader);
+                    ProtoReader.NoteObject(obj = new global::pbmethod.MapActivityProto(), reader);
                 // A repeated field 1 overwrites type, so the last value on the wire wins.
                 int type = reader.ReadInt32();
                 obj.type = type;
@@ -509,7 +509,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
                 if (field == 2)
                 {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new global::pbmethod.MapActivityProto()), reader);
+                        ProtoReader.NoteObject(obj = new global::pbmethod.MapActivityProto(), reader);
                     int islandId = reader.ReadInt32();
                     obj.islandId = islandId;
                     continue;
@@ -517,7 +517,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
                 if (field == 3)
                 {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new global::pbmethod.MapActivityProto()), reader);
+                        ProtoReader.NoteObject(obj = new global::pbmethod.MapActivityProto(), reader);
                     string str = reader.ReadString();
                     if (str != null)
                         obj.name = str;
@@ -526,7 +526,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
                 if (field == 4)
                 {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new global::pbmethod.MapActivityProto()), reader);
+                        ProtoReader.NoteObject(obj = new global::pbmethod.MapActivityProto(), reader);
                     long time = reader.ReadInt64();
                     obj.time = time;
                     continue;
@@ -534,7 +534,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
                 if (field == 5)
                 {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new global::pbmethod.MapActivityProto()), reader);
+                        ProtoReader.NoteObject(obj = new global::pbmethod.MapActivityProto(), reader);
                     // The current battleLog is handed to Read as the starting instance, and is
                     // only replaced when the result is non-null.
                     var current = obj.battleLog;
@@ -547,13 +547,13 @@ public sealed partial class PbMethodSerializer : TypeModel {
                 else
                 {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new global::pbmethod.MapActivityProto()), reader);
-                    reader.AppendExtensionData((IExtensible)obj);
+                        ProtoReader.NoteObject(obj = new global::pbmethod.MapActivityProto(), reader);
+                    reader.AppendExtensionData(obj);
                 }
             }
         }
         if (obj == null)
-            ProtoReader.NoteObject((object)(obj = new global::pbmethod.MapActivityProto()), reader);
+            ProtoReader.NoteObject(obj = new global::pbmethod.MapActivityProto(), reader);
         return obj;
     }
 
@@ -561,7 +561,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// Writes id, message and time as fields 1 to 3, skipping zero or empty values.
 	/// </summary>
 	private static void Write(global::pbmethod.MsgLog obj, ProtoWriter writer) {
-		if ((object)obj.GetType() != (object)typeof(global::pbmethod.MsgLog))
+		if (obj.GetType() != typeof(global::pbmethod.MsgLog))
 			ThrowUnexpectedSubtype(typeof(global::pbmethod.MsgLog), obj.GetType());
 		int id = obj.id;
 		if (id != 0) {
@@ -587,7 +587,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
             if (field == 1)
             {
                 if (obj == null)
-                    ProtoReader.NoteObject((object)(obj = new global::pbmethod.MsgLog()), reader);
+                    ProtoReader.NoteObject(obj = new global::pbmethod.MsgLog(), reader);
                 // As with the other numeric fields, a repeated entry overwrites and the last value
                 // wins.
                 int id = reader.ReadInt32();
@@ -598,7 +598,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
                 if (field == 2)
                 {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new global::pbmethod.MsgLog()), reader);
+                        ProtoReader.NoteObject(obj = new global::pbmethod.MsgLog(), reader);
                     string str = reader.ReadString();
                     if (str != null)
                         obj.message = str;
@@ -607,20 +607,20 @@ public sealed partial class PbMethodSerializer : TypeModel {
                 if (field == 3)
                 {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new global::pbmethod.MsgLog()), reader);
+                        ProtoReader.NoteObject(obj = new global::pbmethod.MsgLog(), reader);
                     long time = reader.ReadInt64();
                     obj.time = time;
                 }
                 else
                 {
                     if (obj == null)
-                        ProtoReader.NoteObject((object)(obj = new global::pbmethod.MsgLog()), reader);
-                    reader.AppendExtensionData((IExtensible)obj);
+                        ProtoReader.NoteObject(obj = new global::pbmethod.MsgLog(), reader);
+                    reader.AppendExtensionData(obj);
                 }
             }
         }
         if (obj == null)
-            ProtoReader.NoteObject((object)(obj = new global::pbmethod.MsgLog()), reader);
+            ProtoReader.NoteObject(obj = new global::pbmethod.MsgLog(), reader);
         return obj;
     }
 
@@ -629,7 +629,7 @@ public sealed partial class PbMethodSerializer : TypeModel {
 	/// fresh NewHero writes nothing but its unknown data.
 	/// </summary>
 	private static void Write(global::pbmethod.NewHero obj, ProtoWriter writer) {
-		if ((object)obj.GetType() != (object)typeof(global::pbmethod.NewHero))
+		if (obj.GetType() != typeof(global::pbmethod.NewHero))
 			ThrowUnexpectedSubtype(typeof(global::pbmethod.NewHero), obj.GetType());
 		int team = obj.team;
 		if (team != 0) {
