@@ -48,9 +48,9 @@ public sealed partial class PbMethodSerializer : TypeModel {
   /// first field and registered with the reader through NoteObject as it is created.
   /// </summary>
   private static pbmethod.CitadelConfig Read(pbmethod.CitadelConfig obj, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch(num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch(field) {
       case 1:
         if(obj == null) ProtoReader.NoteObject(obj = new pbmethod.CitadelConfig(), reader);
         List<long> __long = obj.aLong;
@@ -187,9 +187,9 @@ public sealed partial class PbMethodSerializer : TypeModel {
   /// value in the input wins.
   /// </summary>
   private static pbmethod.ClanInfor Read(pbmethod.ClanInfor obj, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch(num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch(field) {
       case 1:
         if(obj == null) ProtoReader.NoteObject(obj = new pbmethod.ClanInfor(), reader);
         {
@@ -311,9 +311,9 @@ public sealed partial class PbMethodSerializer : TypeModel {
     ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static pbmethod.ClanList Read(pbmethod.ClanList obj, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch(num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch(field) {
       case 1:
         if(obj == null) ProtoReader.NoteObject(obj = new pbmethod.ClanList(), reader);
         List<pbmethod.ClanInfor> __clan = obj.clan;
@@ -394,9 +394,9 @@ public sealed partial class PbMethodSerializer : TypeModel {
     ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static pbmethod.ClanMember Read(pbmethod.ClanMember obj, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch(num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch(field) {
       case 1:
         if(obj == null) ProtoReader.NoteObject(obj = new pbmethod.ClanMember(), reader);
         {
@@ -499,9 +499,9 @@ public sealed partial class PbMethodSerializer : TypeModel {
     ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static pbmethod.CommonVector Read(pbmethod.CommonVector obj, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch(num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch(field) {
       case 1:
         if(obj == null) ProtoReader.NoteObject(obj = new pbmethod.CommonVector(), reader);
         List<long> __alongT = obj.aLong;
@@ -560,9 +560,9 @@ public sealed partial class PbMethodSerializer : TypeModel {
     ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static pbmethod.DefenseLog Read(pbmethod.DefenseLog obj, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch(num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch(field) {
       case 1:
         if(obj == null) ProtoReader.NoteObject(obj = new pbmethod.DefenseLog(), reader);
         {
